@@ -4,10 +4,8 @@ using System.Collections.Generic;
 using System.Web;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
-using Ramco.RT.Reusables.WFPublishing;
 using System.Xml;
 using Ramco.VW.RT.State;
-using Ramco.Service.Data;
 using Plf.Ramco.WebCallout.Interface;
 
 namespace savwsa_

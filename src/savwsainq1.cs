@@ -6,9 +6,7 @@ using System.Web;
 using Ramco.VW.RT.Web.Controls;
 using Plf.Ramco.WebCallout.Interface; 
 using Ramco.VW.RT.Web.Core;
-using RWA = Ramco.VW.RT.Web.Core.Abstract;
 using Ramco.VW.RT.State;
-using VW.RT.Web.Control.Extended ;
 
 namespace savwsa_
 {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Xml;
 
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Core.Common;
 using Ramco.VW.RT.Web.Controls;
 
 using Ramco.VW.RT.State;
