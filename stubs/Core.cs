@@ -41,7 +41,7 @@ namespace Ramco.VW.RT.Web.Core
     /// <summary>The session's message list.</summary>
     public interface IMessage
     {
-        void AddMessage(string sErrNumber, string sErrMessage, string sMethod, string sSource, string sSeverity);
+        void AddMessage(string sErrNumber, string sErrMessage, string sMethod, string sValue4, string sValue5);
     }
 
     /// <summary>Handed through the task hooks; the screens call nothing on it.</summary>

@@ -14,9 +14,9 @@ namespace ScreenRuntime
     {
         public readonly List<string[]> Entries = new List<string[]>();
 
-        public void AddMessage(string sErrNumber, string sErrMessage, string sMethod, string sSource, string sSeverity)
+        public void AddMessage(string sErrNumber, string sErrMessage, string sMethod, string sValue4, string sValue5)
         {
-            Entries.Add(new[] { sErrNumber, sErrMessage, sMethod, sSource, sSeverity });
+            Entries.Add(new[] { sErrNumber, sErrMessage, sMethod, sValue4, sValue5 });
         }
     }
 
