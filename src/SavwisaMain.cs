@@ -1586,10 +1586,6 @@ namespace savwsa_
                     }
                 }
 
-                /// <summary>
-                /// This hook records under ILBO0011 and "PreProcess1()" even though it sits in the
-                /// PreProcess2 region. A message from it therefore points at PreProcess1.
-                /// </summary>
                 public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
                 {
                     try
@@ -1599,16 +1595,12 @@ namespace savwsa_
                     }
                     catch (Exception excPreProcess1)
                     {
-                        //This is to fill message object with the Exception ILBO0011
-                        FillMessageObject("savwisamain : PreProcess1()", "ILBO0011", excPreProcess1.Message);
+                        //This is to fill message object with the Exception ILBO0012
+                        FillMessageObject("savwisamain : PreProcess2()", "ILBO0012", excPreProcess1.Message);
                         throw new Exception(excPreProcess1.Message, excPreProcess1);
                     }
                 }
                 
-                /// <summary>
-                /// This hook records under ILBO0011 and "PreProcess1()" even though it sits in the
-                /// PreProcess2 region.
-                /// </summary>
                 public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
                 {
                     try
@@ -1618,8 +1610,8 @@ namespace savwsa_
                     }
                     catch (Exception excPreProcess1)
                     {
-                        //This is to fill message object with the Exception ILBO0011
-                        FillMessageObject("savwisamain : PreProcess1()", "ILBO0011", excPreProcess1.Message);
+                        //This is to fill message object with the Exception ILBO0012
+                        FillMessageObject("savwisamain : PreProcess2()", "ILBO0012", excPreProcess1.Message);
                         throw new Exception(excPreProcess1.Message, excPreProcess1);
                     }
                 }
@@ -1715,10 +1707,6 @@ namespace savwsa_
                     }
                 }
 
-                /// <summary>
-                /// This hook records under ILBO0011 and "PreProcess1()" even though it sits in the
-                /// PreProcess3 region.
-                /// </summary>
                 public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
                 {
                     try
@@ -1728,16 +1716,12 @@ namespace savwsa_
                     }
                     catch (Exception excPreProcess1)
                     {
-                        //This is to fill message object with the Exception ILBO0011
-                        FillMessageObject("savwisamain : PreProcess1()", "ILBO0011", excPreProcess1.Message);
+                        //This is to fill message object with the Exception ILBO0013
+                        FillMessageObject("savwisamain : PreProcess3()", "ILBO0013", excPreProcess1.Message);
                         throw new Exception(excPreProcess1.Message, excPreProcess1);
                     }
                 }
                 
-                /// <summary>
-                /// This hook records under ILBO0011 and "PreProcess1()" even though it sits in the
-                /// PreProcess3 region.
-                /// </summary>
                 public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
                 {
                     try
@@ -1747,8 +1731,8 @@ namespace savwsa_
                     }
                     catch (Exception excPreProcess1)
                     {
-                        //This is to fill message object with the Exception ILBO0011
-                        FillMessageObject("savwisamain : PreProcess1()", "ILBO0011", excPreProcess1.Message);
+                        //This is to fill message object with the Exception ILBO0013
+                        FillMessageObject("savwisamain : PreProcess3()", "ILBO0013", excPreProcess1.Message);
                         throw new Exception(excPreProcess1.Message, excPreProcess1);
                     }
                 }

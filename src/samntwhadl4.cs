@@ -1457,10 +1457,6 @@ namespace savwsa_
             }
         }
 
-        /// <summary>
-        /// This logs under PreProcess1's code ILBO0011 and label, not PreProcess2's ILBO0012.
-        /// Search the log by those values.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<String, Object> htContextItems)
         {
             try
@@ -1469,8 +1465,7 @@ namespace savwsa_
             }
             catch (Exception ex)
             {
-                // The label and code are copied from PreProcess1.
-                FillMessageObject("samntwhadl4 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("samntwhadl4 : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1483,7 +1478,7 @@ namespace savwsa_
             }
             catch (Exception ex)
             {
-                FillMessageObject("samntwhadl4 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("samntwhadl4 : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1543,7 +1538,7 @@ namespace savwsa_
 
         #region PreProcess3 PrePostProcess Methods
         /// <summary>
-        /// PreProcess3 hooks use code ILBO0013 except for the After_ExecuteService pair.
+        /// PreProcess3 hooks use code ILBO0013.
         /// </summary>
         public bool PreProcess3_Start(ref Dictionary<String, Object> htContextItems)
         {
@@ -1571,9 +1566,6 @@ namespace savwsa_
             }
         }
 
-        /// <summary>
-        /// Like the PreProcess2 variant, this logs under PreProcess1's label and code ILBO0011.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<String, Object> htContextItems)
         {
             try
@@ -1582,7 +1574,7 @@ namespace savwsa_
             }
             catch (Exception ex)
             {
-                FillMessageObject("samntwhadl4 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("samntwhadl4 : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1595,7 +1587,7 @@ namespace savwsa_
             }
             catch (Exception ex)
             {
-                FillMessageObject("samntwhadl4 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("samntwhadl4 : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

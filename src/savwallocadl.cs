@@ -1494,9 +1494,6 @@ namespace savwsa_
                throw new Exception(exp.Message, exp);
            }
        }
-       /// <summary>
-       /// This hook's message text and code are those of the PreProcess1 family, ILBO0011.
-       /// </summary>
        public Boolean PreProcess2_After_ExecuteService(ref Dictionary<String, Object> htContextItems)
        {
            try
@@ -1505,7 +1502,7 @@ namespace savwsa_
            }
            catch (Exception exp)
            {
-               FillMessageObject("savwallocadl : PreProcess1()", "ILBO0011", exp.Message);
+               FillMessageObject("savwallocadl : PreProcess2()", "ILBO0012", exp.Message);
                throw new Exception(exp.Message, exp);
            }
        }
@@ -1518,7 +1515,7 @@ namespace savwsa_
            }
            catch (Exception exp)
            {
-               FillMessageObject("savwallocadl : PreProcess1()", "ILBO0011", exp.Message);
+               FillMessageObject("savwallocadl : PreProcess2()", "ILBO0012", exp.Message);
                throw new Exception(exp.Message, exp);
            }
        }
@@ -1610,9 +1607,6 @@ namespace savwsa_
            }
        }
 
-       /// <summary>
-       /// This hook's message text and code are those of the PreProcess1 family, ILBO0011.
-       /// </summary>
        public Boolean PreProcess3_After_ExecuteService(ref Dictionary<String, Object> htContextItems)
        {
            try
@@ -1621,7 +1615,7 @@ namespace savwsa_
            }
            catch (Exception exp)
            {
-               FillMessageObject("savwallocadl : PreProcess1()", "ILBO0011", exp.Message);
+               FillMessageObject("savwallocadl : PreProcess3()", "ILBO0013", exp.Message);
                throw new Exception(exp.Message, exp);
            }
        }
@@ -1634,7 +1628,7 @@ namespace savwsa_
            }
            catch (Exception exp)
            {
-               FillMessageObject("savwallocadl : PreProcess1()", "ILBO0011", exp.Message);
+               FillMessageObject("savwallocadl : PreProcess3()", "ILBO0013", exp.Message);
                throw new Exception(exp.Message, exp);
            }
        }

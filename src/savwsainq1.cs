@@ -1499,11 +1499,6 @@ namespace savwsa_
             }
         }
         
-        /// <summary>
-        /// This hook posts the method name "PreProcess1()" and number ILBO0011, not the
-        /// "PreProcess2()" and ILBO0012 used by the other PreProcess2 hooks. Messages from it carry
-        /// that label.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems) 
         {
             try
@@ -1513,7 +1508,7 @@ namespace savwsa_
             }
             catch (Exception ex)
             {
-                FillMessageObject("savwsainq1 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("savwsainq1 : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1527,7 +1522,7 @@ namespace savwsa_
             }
             catch (Exception ex)
             {
-                FillMessageObject("savwsainq1 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("savwsainq1 : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1620,10 +1615,6 @@ namespace savwsa_
             }
         }
         
-         /// <summary>
-         /// Like PreProcess2_After_ExecuteService, this hook posts "PreProcess1()" with ILBO0011 on
-         /// failure.
-         /// </summary>
          public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems) 
         {
             try
@@ -1632,7 +1623,7 @@ namespace savwsa_
             }
             catch (Exception ex)
             {
-                FillMessageObject("savwsainq1 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("savwsainq1 : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1645,7 +1636,7 @@ namespace savwsa_
             }
             catch (Exception ex)
             {
-                FillMessageObject("savwsainq1 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("savwsainq1 : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

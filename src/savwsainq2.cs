@@ -1502,7 +1502,7 @@ namespace savwsa_
             }
             catch (Exception ex)
             {
-                FillMessageObject("savwsainq2 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("savwsainq2 : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1517,7 +1517,7 @@ namespace savwsa_
             }
             catch (Exception ex)
             {
-                FillMessageObject("savwsainq2 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("savwsainq2 : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1622,7 +1622,7 @@ namespace savwsa_
             }
             catch (Exception ex)
             {
-                FillMessageObject("savwsainq2 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("savwsainq2 : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1637,7 +1637,7 @@ namespace savwsa_
             }
             catch (Exception ex)
             {
-                FillMessageObject("savwsainq2 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("savwsainq2 : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

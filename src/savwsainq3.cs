@@ -1773,10 +1773,7 @@ namespace savwsa_
 			}
 			catch(Exception ex)
 			{
-				// The message names PreProcess1 with code ILBO0011 even though this is a
-				// PreProcess2 stage. Anything that filters messages by method or code will group
-				// this with PreProcess1.
-				FillMessageObject("savwsainq3 : PreProcess1()" , "ILBO0011", ex.Message);
+				FillMessageObject("savwsainq3 : PreProcess2()" , "ILBO0012", ex.Message);
 				//ILBO1000303
 				throw new Exception(ex.Message,ex);
 			}
@@ -1793,7 +1790,7 @@ namespace savwsa_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("savwsainq3 : PreProcess1()" , "ILBO0011", ex.Message);
+				FillMessageObject("savwsainq3 : PreProcess2()" , "ILBO0012", ex.Message);
 				//ILBO1000306
 				throw new Exception(ex.Message,ex);
 			}
@@ -1915,9 +1912,7 @@ namespace savwsa_
 			}
 			catch(Exception ex)
 			{
-				// This PreProcess3 stage also records under the PreProcess1 name and code
-				// ILBO0011, not ILBO0013.
-				FillMessageObject("savwsainq3 : PreProcess1()" , "ILBO0011", ex.Message);
+				FillMessageObject("savwsainq3 : PreProcess3()" , "ILBO0013", ex.Message);
 				//ILBO1000322
 				throw new Exception(ex.Message,ex);
 			}
@@ -1934,7 +1929,7 @@ namespace savwsa_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("savwsainq3 : PreProcess1()" , "ILBO0011", ex.Message);
+				FillMessageObject("savwsainq3 : PreProcess3()" , "ILBO0013", ex.Message);
 				//ILBO1000325
 				throw new Exception(ex.Message,ex);
 			}

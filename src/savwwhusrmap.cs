@@ -1614,7 +1614,7 @@ namespace savwsa_
 			}
 			catch (Exception e1)
 			{
-				FillMessageObject("savwwhusrmap : PreProcess1()", "ILBO0011", e1.Message);
+				FillMessageObject("savwwhusrmap : PreProcess2()", "ILBO0012", e1.Message);
 				throw new Exception(e1.Message, e1);
 			}
 		}
@@ -1629,7 +1629,7 @@ namespace savwsa_
 			}
 			catch (Exception e1)
 			{
-				FillMessageObject("savwwhusrmap : PreProcess1()", "ILBO0011", e1.Message);
+				FillMessageObject("savwwhusrmap : PreProcess2()", "ILBO0012", e1.Message);
 				throw new Exception(e1.Message, e1);
 			}
 		}
@@ -1734,7 +1734,7 @@ namespace savwsa_
 			}
 			catch (Exception e1)
 			{
-				FillMessageObject("savwwhusrmap : PreProcess1()", "ILBO0011", e1.Message);
+				FillMessageObject("savwwhusrmap : PreProcess3()", "ILBO0013", e1.Message);
 				throw new Exception(e1.Message, e1);
 			}
 		}
@@ -1749,7 +1749,7 @@ namespace savwsa_
 			}
 			catch (Exception e1)
 			{
-				FillMessageObject("savwwhusrmap : PreProcess1()", "ILBO0011", e1.Message);
+				FillMessageObject("savwwhusrmap : PreProcess3()", "ILBO0013", e1.Message);
 				throw new Exception(e1.Message, e1);
 			}
 		}
