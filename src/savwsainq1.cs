@@ -26,8 +26,7 @@ namespace savwsa_
             {
                 	// Returning a null control leaves the lookup to whatever the caller does when
                 	// it gets null.
-                	IControl oControl=null;
-				return oControl; 
+				return null; 
             }
             catch (Exception ex)
             {
@@ -46,9 +45,7 @@ namespace savwsa_
             try
             {
             	// An empty string is the default value for any link, data item and instance.
-            	string sValue="";
-            	
-				return sValue; 
+				return ""; 
             }
             catch (Exception ex)
             {
@@ -94,8 +91,7 @@ namespace savwsa_
             try
             {
             	// A null variable is returned for every name.
-            	IGlobalVariable _IGlobalVariable=null;
-            		return _IGlobalVariable; 
+            		return null; 
             }
             catch (Exception ex)
             {
@@ -131,9 +127,7 @@ namespace savwsa_
             {
             	// 1 is the default instance count, meaning a single instance of the data item, for
             	// every link and data item name.
-            	Int64 nInstances=1;
-            	
-				return nInstances; 
+				return 1; 
             }
             catch (Exception ex)
             {
@@ -233,8 +227,7 @@ namespace savwsa_
         {
             try
             {
-				string sDisplayURL="";
-				return sDisplayURL;
+				return "";
             }
             catch (Exception ex)
             {
@@ -659,8 +652,7 @@ namespace savwsa_
         {
             try
             {
-                	IControl oControl=null;
-				return oControl; 
+				return null; 
             }
             catch (Exception ex)
             {
@@ -673,8 +665,7 @@ namespace savwsa_
         {
             try
             {
-                	IControl oControl=null;
-				return oControl; 
+				return null; 
             }
             catch (Exception ex)
             {
@@ -687,8 +678,7 @@ namespace savwsa_
         {
             try
             {
-                	IControl oControl=null;
-				return oControl; 
+				return null; 
             }
             catch (Exception ex)
             {
@@ -701,8 +691,7 @@ namespace savwsa_
         {
             try
             {
-                	IControl oControl=null;
-				return oControl; 
+				return null; 
             }
             catch (Exception ex)
             {
@@ -715,8 +704,7 @@ namespace savwsa_
         {
             try
             {
-                	IControl oControl=null;
-				return oControl; 
+				return null; 
             }
             catch (Exception ex)
             {
@@ -729,8 +717,7 @@ namespace savwsa_
         {
             try
             {
-                	IControl oControl=null;
-				return oControl; 
+				return null; 
             }
             catch (Exception ex)
             {
@@ -747,9 +734,7 @@ namespace savwsa_
         {
             try
             {
-            	string sValue="";
-            	
-				return sValue; 
+				return ""; 
             }
             catch (Exception ex)
             {
@@ -762,9 +747,7 @@ namespace savwsa_
         {
             try
             {
-            	string sValue="";
-            	
-				return sValue; 
+				return ""; 
             }
             catch (Exception ex)
             {
@@ -778,9 +761,7 @@ namespace savwsa_
         {
             try
             {
-            	string sValue="";
-            	
-				return sValue; 
+				return ""; 
             }
             catch (Exception ex)
             {
@@ -793,9 +774,7 @@ namespace savwsa_
         {
             try
             {
-            	string sValue="";
-            	
-				return sValue; 
+				return ""; 
             }
             catch (Exception ex)
             {
@@ -811,9 +790,7 @@ namespace savwsa_
         {
             try
             {
-            	string sValue="";
-            	
-				return sValue; 
+				return ""; 
             }
             catch (Exception ex)
             {
@@ -826,9 +803,7 @@ namespace savwsa_
         {
             try
             {
-            	string sValue="";
-            	
-				return sValue; 
+				return ""; 
             }
             catch (Exception ex)
             {
@@ -845,9 +820,7 @@ namespace savwsa_
         {
             try
             {
-            	Int64 nInstances=1;
-            	
-				return nInstances; 
+				return 1; 
             }
             catch (Exception ex)
             {
@@ -859,9 +832,7 @@ namespace savwsa_
         {
             try
             {
-            	Int64 nInstances=1;
-            	
-				return nInstances; 
+				return 1; 
             }
             catch (Exception ex)
             {
@@ -875,9 +846,7 @@ namespace savwsa_
         {
             try
             {
-            	Int64 nInstances=1;
-            	
-				return nInstances; 
+				return 1; 
             }
             catch (Exception ex)
             {
@@ -890,9 +859,7 @@ namespace savwsa_
         {
             try
             {
-            	Int64 nInstances=1;
-            	
-				return nInstances; 
+				return 1; 
             }
             catch (Exception ex)
             {
@@ -905,9 +872,7 @@ namespace savwsa_
         {
             try
             {
-            	Int64 nInstances=1;
-            	
-				return nInstances; 
+				return 1; 
             }
             catch (Exception ex)
             {
@@ -920,9 +885,7 @@ namespace savwsa_
         {
             try
             {
-            	Int64 nInstances=1;
-            	
-				return nInstances; 
+				return 1; 
             }
             catch (Exception ex)
             {
@@ -1028,8 +991,7 @@ namespace savwsa_
         {
             try
             {
-            	IGlobalVariable _IGlobalVariable=null;
-            		return _IGlobalVariable; 
+            		return null; 
             }
             catch (Exception ex)
             {
@@ -1042,8 +1004,7 @@ namespace savwsa_
         {
             try
             {
-            	IGlobalVariable _IGlobalVariable=null;
-            		return _IGlobalVariable; 
+            		return null; 
             }
             catch (Exception ex)
             {
@@ -1991,8 +1952,7 @@ namespace savwsa_
         {
             try
             {
-				string sDisplayURL="";
-				return sDisplayURL;
+				return "";
             }
             catch (Exception ex)
             {
@@ -2005,8 +1965,7 @@ namespace savwsa_
         {
             try
             {
-				string sDisplayURL="";
-				return sDisplayURL;
+				return "";
             }
             catch (Exception ex)
             {
@@ -2019,8 +1978,7 @@ namespace savwsa_
         {
             try
             {
-				string sDisplayURL="";
-				return sDisplayURL;
+				return "";
             }
             catch (Exception ex1)
             {
