@@ -1074,11 +1074,11 @@ namespace savwsa_
 
                         return null;
                     }
-                    catch (Exception excGetControl)
+                    catch (Exception excGetVariable)
                     {
                         //This is to fill message object with the Exception ILBO0008
-                        FillMessageObject("savwisamain : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", excGetControl.Message);
-                        throw new Exception(excGetControl.Message, excGetControl);
+                        FillMessageObject("savwisamain : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", excGetVariable.Message);
+                        throw new Exception(excGetVariable.Message, excGetVariable);
                     }
                 }
                 
@@ -1089,11 +1089,11 @@ namespace savwsa_
 
                         return null;
                     }
-                    catch (Exception excGetControl)
+                    catch (Exception excGetVariable)
                     {
                         //This is to fill message object with the Exception ILBO0008
-                        FillMessageObject("savwisamain : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", excGetControl.Message);
-                        throw new Exception(excGetControl.Message, excGetControl);
+                        FillMessageObject("savwisamain : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", excGetVariable.Message);
+                        throw new Exception(excGetVariable.Message, excGetVariable);
                     }
                 }
 
@@ -1593,11 +1593,11 @@ namespace savwsa_
 
                         return true;
                     }
-                    catch (Exception excPreProcess1)
+                    catch (Exception excPreProcess2)
                     {
                         //This is to fill message object with the Exception ILBO0012
-                        FillMessageObject("savwisamain : PreProcess2()", "ILBO0012", excPreProcess1.Message);
-                        throw new Exception(excPreProcess1.Message, excPreProcess1);
+                        FillMessageObject("savwisamain : PreProcess2()", "ILBO0012", excPreProcess2.Message);
+                        throw new Exception(excPreProcess2.Message, excPreProcess2);
                     }
                 }
                 
@@ -1608,11 +1608,11 @@ namespace savwsa_
 
                         return true;
                     }
-                    catch (Exception excPreProcess1)
+                    catch (Exception excPreProcess2)
                     {
                         //This is to fill message object with the Exception ILBO0012
-                        FillMessageObject("savwisamain : PreProcess2()", "ILBO0012", excPreProcess1.Message);
-                        throw new Exception(excPreProcess1.Message, excPreProcess1);
+                        FillMessageObject("savwisamain : PreProcess2()", "ILBO0012", excPreProcess2.Message);
+                        throw new Exception(excPreProcess2.Message, excPreProcess2);
                     }
                 }
 
@@ -1714,11 +1714,11 @@ namespace savwsa_
 
                         return true;
                     }
-                    catch (Exception excPreProcess1)
+                    catch (Exception excPreProcess3)
                     {
                         //This is to fill message object with the Exception ILBO0013
-                        FillMessageObject("savwisamain : PreProcess3()", "ILBO0013", excPreProcess1.Message);
-                        throw new Exception(excPreProcess1.Message, excPreProcess1);
+                        FillMessageObject("savwisamain : PreProcess3()", "ILBO0013", excPreProcess3.Message);
+                        throw new Exception(excPreProcess3.Message, excPreProcess3);
                     }
                 }
                 
@@ -1729,11 +1729,11 @@ namespace savwsa_
 
                         return true;
                     }
-                    catch (Exception excPreProcess1)
+                    catch (Exception excPreProcess3)
                     {
                         //This is to fill message object with the Exception ILBO0013
-                        FillMessageObject("savwisamain : PreProcess3()", "ILBO0013", excPreProcess1.Message);
-                        throw new Exception(excPreProcess1.Message, excPreProcess1);
+                        FillMessageObject("savwisamain : PreProcess3()", "ILBO0013", excPreProcess3.Message);
+                        throw new Exception(excPreProcess3.Message, excPreProcess3);
                     }
                 }
 
