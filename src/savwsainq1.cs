@@ -2053,7 +2053,7 @@ public bool ExecuteService_End(ref string sServiceName)
                 // class.
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty,"5");
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             
             }

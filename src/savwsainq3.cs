@@ -8,7 +8,6 @@ using Plf.Ramco.WebCallout;
 using Plf.Ramco.WebCallout.Interface;
 using Ramco.VW.RT.State;
 using System.Xml.Serialization;
-using System.Collections.Generic;
 
 
 namespace savwsa_
@@ -2506,7 +2505,7 @@ namespace savwsa_
 					// The empty string and the "5" are passed through unchanged on every call.
 					msg.AddMessage(sErrNumber , sErrMessage , sMethod, string.Empty, "5");	//ILBO1000068
 			}
-			catch(Exception ex1)
+			catch(Exception)
 			{
 				
 			}//ILBO1000069
